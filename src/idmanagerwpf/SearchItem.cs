@@ -13,7 +13,7 @@ namespace idmanagerwpf
                 if (Object.Equals(_Card, value))
                     return;
                 _Card = value;
-                OnPropertyChanged("Card");
+                OnPropertyChanged(nameof(Card));
             }
         }
 
@@ -26,7 +26,7 @@ namespace idmanagerwpf
                 if (Object.Equals(_CardItemName, value))
                     return;
                 _CardItemName = value;
-                OnPropertyChanged("CardItemName");
+                OnPropertyChanged(nameof(CardItemName));
             }
         }
 
@@ -40,7 +40,7 @@ namespace idmanagerwpf
                 if (Object.Equals(_CardItemKey, value))
                     return;
                 _CardItemKey = value;
-                OnPropertyChanged("CardItemKey");
+                OnPropertyChanged(nameof(CardItemKey));
             }
         }
 
@@ -53,7 +53,7 @@ namespace idmanagerwpf
                 if (Object.Equals(_CardItemValue, value))
                     return;
                 _CardItemValue = value;
-                OnPropertyChanged("CardItemValue");
+                OnPropertyChanged(nameof(CardItemValue));
             }
         }
 
